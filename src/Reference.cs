@@ -30,6 +30,27 @@ namespace Web_Servisi.ServisRef {
         }
     }
     
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="MusteriyiEkleResponse", WrapperNamespace="http://localhost/WS/index.php", IsWrapped=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class MusteriyiEkleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public bool Sonuc;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=1)]
+        public string Aciklama;
+        
+        public MusteriyiEkleResponse() {
+        }
+        
+        public MusteriyiEkleResponse(bool Sonuc, string Aciklama) {
+            this.Sonuc = Sonuc;
+            this.Aciklama = Aciklama;
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://localhost/soap/MusteriEkle", ConfigurationName="ServisRef.MusteriEklePortType")]
     public interface MusteriEklePortType {
